@@ -13,7 +13,7 @@ namespace 海島奇兵能量計算_V4
         public int Addition { get; private set; }
         public int PictureName { get; private set; }
 
-        public int Summarize(int quantity) => Current(BaseNumeric, quantity);
+        public int Summarize(int quantity) => SumFrom(BaseNumeric, quantity);
         /// <summary>
         /// Cost of level number; base 5, step 2, number 3 gives 9.
         /// </summary>
@@ -23,11 +23,11 @@ namespace 海島奇兵能量計算_V4
         /// Recursive sum of quantity terms; base 5, step 2, quantity 3 gives 5+7+9=21. Zero or
         /// negative returns 0.
         /// </summary>
-        private int Current(int currentValue, int quantityLeft)
+        private int SumFrom(int currentValue, int quantityLeft)
         {
             quantityLeft--;
             if (quantityLeft >= 0)
-                return currentValue + Current(currentValue + Addition, quantityLeft);
+                return currentValue + SumFrom(currentValue + Addition, quantityLeft);
             return 0;
         }
     }
